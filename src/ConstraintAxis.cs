@@ -1,0 +1,8 @@
+[System.Serializable]
+public enum ConstraintAxis
+{
+	/// <summary>
+	/// The single axis a constraint applies to.
+	/// </summary>
+	X,Y,Z
+}
