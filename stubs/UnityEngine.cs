@@ -23,7 +23,6 @@ public static class Input
 
 public record Transform(string name, Vector3 position, float width = 0, float height = 0, object component = null)
 {
-    public Transform transform => this;
     public Transform gameObject => this;
     public T GetComponent<T>() => (T)component;
     public void SetActive(bool value) => MonoBehaviour.Log(name + (value ? " shown" : " hidden"));
