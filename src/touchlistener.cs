@@ -27,7 +27,7 @@ public class touchlistener : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
         // The missile spawns at the wrist's current position with no rotation, so its launch
         // direction comes from the missile prefab itself.
-        Instantiate(missile, wrist.position, Quaternion.Euler(0, 0, 0));
+        Instantiate(missile, wrist.position, Quaternion.identity);
         yield return new WaitForSeconds(1);
         blue.gameObject.SetActive(true);
     }

@@ -6,7 +6,7 @@ namespace UnityEngine;
 public record Vector3(float x, float y, float z);
 public record Quaternion
 {
-    public static Quaternion Euler(float x, float y, float z) => new();
+    public static Quaternion identity => new();
 }
 public record Ray(Vector3 origin);
 public record RaycastHit(Transform transform);
