@@ -23,7 +23,7 @@ public class touchlistener : MonoBehaviour
     public virtual IEnumerator fire()
     {
         blue.gameObject.SetActive(false);
-        (robo.GetComponent<Animation>()).Play("robofire");
+        robo.GetComponent<Animation>().Play("robofire");
         yield return new WaitForSeconds(0.5f);
         // The missile spawns at the wrist's current position with no rotation, so its launch
         // direction comes from the missile prefab itself.
